@@ -4,6 +4,11 @@ using System;
 
 public partial class Calc: MonoBehaviour
 {
+    public InputField mass, height;
+    public Image resultImage;
+    public Text resultText;
+    public Sprite[] resultSprites;
+
     public void Calculate()
     {
         float _result = (float)(Convert.ToDouble(mass.text) / Math.Pow(Convert.ToDouble(height.text), 2d));
