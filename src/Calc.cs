@@ -1,6 +1,7 @@
 using UnityEngine;
 using UnityEngine.UI;
 using System;
+using System.Globalization;
 
 public partial class Calc: MonoBehaviour
 {
@@ -11,7 +12,7 @@ public partial class Calc: MonoBehaviour
 
     public void Calculate()
     {
-        float _result = (float)(Convert.ToDouble(mass.text) / Math.Pow(Convert.ToDouble(height.text), 2d));
+        float _result = (float)(Convert.ToDouble(mass.text.Replace(',', '.'), CultureInfo.InvariantCulture) / Math.Pow(Convert.ToDouble(height.text.Replace(',', '.'), CultureInfo.InvariantCulture), 2d));
         // The checks run in ascending order, so each branch only sees values above the previous
         // limit. Exactly 18.5 counts as the second category.
         if (_result < 16)

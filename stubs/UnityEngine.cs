@@ -29,7 +29,4 @@ namespace UnityEngine.UI
 }
 
 namespace UnityEngine.SceneManagement
-{
-    public class SceneManager
-    { }
-}
+{ }
